@@ -1,30 +1,8 @@
 using System.Threading;
-using Solribex.Framework.Aplicacao.InversaoDeControle;
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Framework.Infraestrutura.Seguranca;
-using Solribex.Maquina.Controladores.ModeloAplicacao;
-using Solribex.Maquina.Mensagens;
-using Solribex.Maquina.Mensagens.ModuloAplicativo;
-using Solribex.Maquina.Mensagens.ModuloOperacao;
-using Solribex.Maquina.Mensagens.ModuloOperacao.Falhas;
-using Solribex.Maquina.Mensagens.ModuloOperacao.OperatingSystem;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
-using Solribex.Maquina.Mensagens.ModuloOperacao.Usuarios;
-using Solribex.Maquina.Mensagens.Ontologia;
-using Solribex.Maquina.Mensagens.Ontologia.PersistenteDoDominio.CustomizacoesSolicitadas.DetectorDeFalha;
-using Solribex.Maquina.Mensagens.Ontologia.PersistenteDoDominio.CustomizacoesSolicitadas.GraoDeLiberdadeDeMovimento;
-using Solribex.Maquina.Mensagens.Ontologia.PersistenteDoDominio.CustomizacoesSolicitadas.Infraestrutura;
-using Solribex.Maquina.Mensagens.Ontologia.PersistenteDoDominio.CustomizacoesSolicitadas.PosicaoDeRepouso;
-using Solribex.Maquina.Controladores.Mensagens.ControladorDefault.Tarefas;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
-using Solribex.Mathematics.Model;
-using Solribex.Maquina.Controladores.ModeloAplicacao.Configuracoes;
-using Solribex.Framework.Runtime;
-using Solribex.Maquina.Mensagens.ModuloOperacao.SharedResources.FirmwareUpgrade;
-using Solribex.Framework.Aplicacao;
-using Solribex.Maquina.Controladores.Mensagens.ControladorDefault.Informacao;
-using Solribex.Framework.Modelo.Configuracao;
 
 
 namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos;

@@ -1,7 +1,5 @@
 using System.Threading;
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Maquina.Controladores.ModeloApresentacao.UseCases.SessaoDoDispositivo;
-using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Contratos;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
@@ -129,7 +127,6 @@ public abstract class ModeloApresentacaoAplicativo<TConfig0, TConfig1, TConfig2,
 public abstract class ModeloApresentacaoAplicativo<TConfig0, TConfig1, TConfig2,
                                                    TConfig3>
     : ModeloApresentacaoAplicativo<TConfig0, TConfig1, TConfig2, TConfig3,
-                                   ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
                                    ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
                                    ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
                                    ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,

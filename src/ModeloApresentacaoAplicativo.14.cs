@@ -1,11 +1,6 @@
 using System.Threading;
 using Solribex;
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Framework.Infraestrutura.RegisterComponents;
-using Solribex.Infraestrutura.Dependency;
-using Solribex.Maquina.Controladores.Mensagens.Aplicacao.Mensagens.CapacidadeControlador.GerenciadorDispositivos.Comandos;
-using Solribex.Maquina.Controladores.ModeloAplicacao.Aplicativos;
-using Solribex.Maquina.Controladores.ModeloAplicacao.Aplicacao.Mensagens.Comandos;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;

@@ -1,18 +1,6 @@
 using System.Threading;
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Framework.Dependency;
-using Solribex.Maquina.Controladores.ModeloAplicacao;
-using Solribex.Maquina.Embarcado.Componentes.Mensagens;
-using Solribex.Maquina.Fabricas;
-using Solribex.Maquina.Mensagens;
-using Solribex.Maquina.Mensagens.ModuloOperacao;
-using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
-using Solribex.Maquina.Servicos.Armazenamento.DominioCapacidade;
-using Solribex.Maquina.Servicos.Armazenamento.DominioControlador;
-using Solribex.Maquina.Servicos.Armazenamento.DominioDispositivo;
-using Solribex.Maquina.Servicos.Armazenamento.DominioMaquinaComposicao;
-using Solribex.Maquina.Servicos.Armazenamento.DominioOrdemTrabalho;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
 
@@ -33,7 +21,7 @@ namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos
         TConfig6, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
         ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
         ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
-        ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo>
+        ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo>
         where TConfig0 : ModeloApresentacaoConfiguracao where TConfig1 : ModeloApresentacaoConfiguracao where TConfig2 : ModeloApresentacaoConfiguracao where TConfig3 : ModeloApresentacaoConfiguracao
         where TConfig4 : ModeloApresentacaoConfiguracao where TConfig5 : ModeloApresentacaoConfiguracao where TConfig6 : ModeloApresentacaoConfiguracao
     {
@@ -106,7 +94,7 @@ namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos
                 ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
                 ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
                 ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo,
-                ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo>
+                ModeloApresentacaoConfiguracaoNulo, ModeloApresentacaoConfiguracaoNulo>
         where TConfig0 : ModeloApresentacaoConfiguracao where TConfig1 : ModeloApresentacaoConfiguracao where TConfig2 : ModeloApresentacaoConfiguracao where TConfig3 : ModeloApresentacaoConfiguracao
         where TConfig4 : ModeloApresentacaoConfiguracao where TConfig5 : ModeloApresentacaoConfiguracao where TConfig6 : ModeloApresentacaoConfiguracao where TConfig7 : ModeloApresentacaoConfiguracao
     {

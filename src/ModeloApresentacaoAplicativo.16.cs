@@ -1,7 +1,4 @@
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Maquina.Controladores.Mensagens.DispositivosTrabalhandoPorAplicacao;
-using Solribex.Maquina.Mensagens.ModuloCapacidade.ConfiguracaoAplicativos.Dados;
-using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;

@@ -1,6 +1,5 @@
 using Solribex.Framework.Aplicacao.Messaging;
 
-using Solribex.Maquina.Controladores.ModeloAplicacao.Aplicativos;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;

@@ -1,12 +1,8 @@
-using Solribex.Maquina.Controladores.ModeloAplicacao;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Framework.Aplicacao.Messaging;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
 using System.Threading;
-using Solribex.Framework.Aplicacao;
-using Solribex.Framework.Infraestrutura;
-using Solribex.Framework.Modelo.ComandoEConsulta;
 
 namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos {
     

@@ -1,12 +1,7 @@
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Maquina.Controladores.ModeloAplicacao;
-using Solribex.Maquina.Controladores.Mensagens;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
-using Solribex.Mathematics.Model;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
-using Solribex.Presentation.View.Visual;
-using Solribex.Presentation.View.Visual.ComponentModel;
 using System.Threading;
 
 namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos;

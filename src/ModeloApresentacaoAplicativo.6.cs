@@ -2,7 +2,6 @@ using Solribex.Framework.Aplicacao.Messaging;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
 using System.Threading;
-using Solribex.Maquina.Controladores.ModeloAplicacao.Aplicativos;
 using Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos;  
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 

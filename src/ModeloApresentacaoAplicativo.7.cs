@@ -1,4 +1,3 @@
-using Solribex.Maquina.Controladores.ModeloAplicacao;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;

@@ -1,8 +1,6 @@
 using System.Threading;
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Framework.Modelo;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
-using Solribex.Mathematics.Model;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;
 

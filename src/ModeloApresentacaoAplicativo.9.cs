@@ -1,7 +1,5 @@
 using System.Threading;
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Maquina.Cadastro.DominioControlador.Mensagens;
-using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;

@@ -1,5 +1,4 @@
 using Solribex.Framework.Aplicacao.Messaging;
-using Solribex.Maquina.Controladores.ModeloAplicacao;
 using Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.Dados;
 using Solribex.Presentation.View;
 using Solribex.Presentation.View.UseCase;

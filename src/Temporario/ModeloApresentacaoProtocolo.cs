@@ -417,25 +417,37 @@ namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos.Temporar
             }
         }
         
-        private void Enviar1()
+        private async Task Enviar1()
         {
-            if(!PortaAberta1)
+            if(PortaAberta1)
             {
-                // Serial 1
+                // Serial 1: Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
+                var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(RedeDispositivo.Tipo.Serial1), Tx),
+                                default).WithSync();
+                if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
+                    Tx += resultEnvio;
             }
         }
-        private void Enviar2()
+        private async Task Enviar2()
         {
-            if(!PortaAberta2)
+            if(PortaAberta2)
             {
-                // Serial 2
+                // Serial 2: Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
+                var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(RedeDispositivo.Tipo.Serial2), Tx),
+                                default).WithSync();
+                if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
+                    Tx += resultEnvio;
             }
         }
-        private void Enviar3()
+        private async Task Enviar3()
         {
-            if(!PortaAberta3)
+            if(PortaAberta3)
             {
-                // Serial 3
+                // Serial 3: Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
+                var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(RedeDispositivo.Tipo.Serial3), Tx),
+                                default).WithSync();
+                if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
+                    Tx += resultEnvio;
             }
         }         
 

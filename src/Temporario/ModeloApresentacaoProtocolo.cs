@@ -421,35 +421,33 @@ namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos.Temporar
         {
             if(PortaAberta1)
             {
-                // Serial 1: Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
-                var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(RedeDispositivo.Tipo.Serial1), Tx),
-                                default).WithSync();
-                if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
-                    Tx += resultEnvio;
+                // Serial 1
+                await Enviar(RedeDispositivo.Tipo.Serial1);
             }
         }
         private async Task Enviar2()
         {
             if(PortaAberta2)
             {
-                // Serial 2: Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
-                var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(RedeDispositivo.Tipo.Serial2), Tx),
-                                default).WithSync();
-                if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
-                    Tx += resultEnvio;
+                // Serial 2
+                await Enviar(RedeDispositivo.Tipo.Serial2);
             }
         }
         private async Task Enviar3()
         {
             if(PortaAberta3)
             {
-                // Serial 3: Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
-                var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(RedeDispositivo.Tipo.Serial3), Tx),
-                                default).WithSync();
-                if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
-                    Tx += resultEnvio;
+                // Serial 3
+                await Enviar(RedeDispositivo.Tipo.Serial3);
             }
         }         
+        // Tx goes out on the open link; a result other than Sucesso is appended to Tx, as in Abrir.
+        private async Task Enviar(RedeDispositivo.Tipo serial)
+        {
+            var resultEnvio = await bus.Send(new EnviarRedeEletronica(Solicitante, new RedeDispositivo(serial), Tx), default).WithSync();
+            if (resultEnvio != Solribex.Maquina.Mensagens.ModuloOperacao.SessoesDoDispositivo.AvisosSessaoDoDispositivo.Sucesso)
+                Tx += resultEnvio;
+        }
 
         // FUNÇÃO DE CAPTURA DE TODOS OS ENEVNTOS - PARA UTILIZAR NA CAPTURA DOS EVENTOS DA SERIAL RI-1
         private Task CapturaTodosEventos(EventMessage notification, CancellationToken cancellationtoken)

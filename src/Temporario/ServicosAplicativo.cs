@@ -363,9 +363,8 @@ namespace Solribex.Maquina.Controladores.ModeloApresentacao.Aplicativos.Temporar
             Dominio.Mensagens.ModuloCapacidade.Dados.IdentidadeDispositivo identidadeDispositivo, 
             Cadastro.DominioCapacidade.Mensagens.ModuloVeiculo.Aplicativos.ParametrosAplicativoVeiculo parametroAplicativo)
         {
-            // When no baud rate is set, 115200 is used. The value passes through int before being
-            // cast to uint.
-            var baudrate = (uint)((parametroAplicativo.Baudrate.HasValue) ? (int)parametroAplicativo.Baudrate.Value : 115200);
+            // When no baud rate is set, 115200 is used.
+            var baudrate = parametroAplicativo.Baudrate ?? 115200;
             // Missing port and antenna values fall back to a fixed device path and to
             // TractorField.
             var avisoSimulador = await bus.Send(new AlterarSensorPosicaoSerial(
